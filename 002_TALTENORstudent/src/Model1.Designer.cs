@@ -3,6 +3,31 @@ using System.ComponentModel;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using System.Data.Metadata.Edm;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestAttemptQuestionAnswers_TestAttemptQuestions", "TestAttemptQuestions", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestAttemptQuestions), "TestAttemptQuestionAnswers", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestAttemptQuestionAnswers), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestAttemptQuestionAnswers_TestQuestionAnswers", "TestQuestionAnswers", RelationshipMultiplicity.ZeroOrOne, typeof(TALTENOR_student.TestQuestionAnswers), "TestAttemptQuestionAnswers", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestAttemptQuestionAnswers), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestAttemptQuestions_TestAttempts", "TestAttempts", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestAttempts), "TestAttemptQuestions", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestAttemptQuestions), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestAttemptQuestions_TestQuestionTypes", "TestQuestionTypes", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestQuestionTypes), "TestAttemptQuestions", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestAttemptQuestions), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestAttemptQuestions_TestQuestions", "TestQuestions", RelationshipMultiplicity.ZeroOrOne, typeof(TALTENOR_student.TestQuestions), "TestAttemptQuestions", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestAttemptQuestions), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestAttempts_TestTemplates", "TestTemplates", RelationshipMultiplicity.ZeroOrOne, typeof(TALTENOR_student.TestTemplates), "TestAttempts", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestAttempts), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestBaseTopics_TestBases", "TestBases", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestBases), "TestBaseTopics", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestBaseTopics), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestQuestionAnswersTemp_TestBaseTopics", "TestBaseTopics", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestBaseTopics), "TestQuestionAnswersTemp", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestQuestionAnswersTemp), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestQuestionAnswersTemp_TestQuestionAnswers", "TestQuestionAnswers", RelationshipMultiplicity.ZeroOrOne, typeof(TALTENOR_student.TestQuestionAnswers), "TestQuestionAnswersTemp", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestQuestionAnswersTemp), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestQuestionAnswersTemp_TestQuestions", "TestQuestions", RelationshipMultiplicity.ZeroOrOne, typeof(TALTENOR_student.TestQuestions), "TestQuestionAnswersTemp", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestQuestionAnswersTemp), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestQuestionAnswers_TestQuestions", "TestQuestions", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestQuestions), "TestQuestionAnswers", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestQuestionAnswers), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestQuestions_TestBaseTopics", "TestBaseTopics", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestBaseTopics), "TestQuestions", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestQuestions), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestQuestions_TestQuestionTypes", "TestQuestionTypes", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestQuestionTypes), "TestQuestions", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestQuestions), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestTemplateTopics_TestBaseTopics", "TestBaseTopics", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestBaseTopics), "TestTemplateTopics", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestTemplateTopics), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestTemplateTopics_TestTemplates", "TestTemplates", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestTemplates), "TestTemplateTopics", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestTemplateTopics), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_TestTemplates_TestBases", "TestBases", RelationshipMultiplicity.One, typeof(TALTENOR_student.TestBases), "TestTemplates", RelationshipMultiplicity.Many, typeof(TALTENOR_student.TestTemplates), true)]
+[assembly: EdmRelationshipAttribute("databaseModel", "FK_UsersInRoles_Roles", "Roles", RelationshipMultiplicity.One, typeof(TALTENOR_student.Roles), "UsersInRoles", RelationshipMultiplicity.Many, typeof(TALTENOR_student.UsersInRoles), true)]
+
+#endregion
+
 
 namespace TALTENOR_student
 {
