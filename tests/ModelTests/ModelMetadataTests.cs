@@ -91,6 +91,7 @@ public class ModelMetadataTests
             }
         }
         Assert.Equal(relationships.Count * 2, navigations);
+        Assert.Equal(app.Conceptual.GetItems<EntityType>().Sum(e => e.NavigationProperties.Count), navigations);
     }
 
     [Theory]
