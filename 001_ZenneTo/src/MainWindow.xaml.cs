@@ -139,9 +139,11 @@ namespace ZenneTo
                 // is not already taken.
                 if (!Validation.GetHasError(registrationControl.txtUserName) && !ExistUser(newUser.UserName) && !Validation.GetHasError(registrationControl.txtEmail))
                 {
-                    DoRegistration(newUser, newUserInRole);
-                    ClearRegistrationForm();
-                    MessageBox.Show("Registrace provedena, zažádej jiného lektora o přidělení práv");
+                    if (DoRegistration(newUser, newUserInRole))
+                    {
+                        ClearRegistrationForm();
+                        MessageBox.Show("Registrace provedena, zažádej jiného lektora o přidělení práv");
+                    }
                 }
                 else
                 {
@@ -211,7 +213,7 @@ namespace ZenneTo
             Properties.Settings.Default.Save();
         }
 
-        private void DoRegistration(Users newUser, UsersInRoles newUserInRole)
+        private bool DoRegistration(Users newUser, UsersInRoles newUserInRole)
         {
             //pridej usera do databaze a dej mu roli studenta
             try
@@ -219,10 +221,12 @@ namespace ZenneTo
                 db.Users.AddObject(newUser);
                 db.UsersInRoles.AddObject(newUserInRole);
                 db.SaveChanges();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
         }
 
@@ -307,9 +311,9 @@ namespace ZenneTo
                 MessageBox.Show("Zadej všechny údaje");
                 return;
             }
+            TestBases newBase = db.TestBases.CreateObject();
             try
             {
-                TestBases newBase = db.TestBases.CreateObject();
                 newBase.Name = txtNewBaseName.Text;
                 newBase.Description = txtNewBaseDescription.Text;
                 newBase.Inserted = DateTime.Now;
@@ -320,7 +324,11 @@ namespace ZenneTo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                // The rejected base is detached so later saves do not retry it, and the typed
+                // values stay for another try.
+                db.TestBases.Detach(newBase);
                 txtNewBaseName.Focus();
+                return;
             }
             txtNewBaseName.Clear();
             txtNewBaseDescription.Clear();
@@ -410,9 +418,9 @@ namespace ZenneTo
             if (listBases.SelectedItems.Count == 1)
             {
                 int testBaseID = ((TestBases)listBases.SelectedItem).TestBaseID;
+                TestBaseTopics newTopic = db.TestBaseTopics.CreateObject();
                 try
                 {
-                    TestBaseTopics newTopic = db.TestBaseTopics.CreateObject();
                     newTopic.TestBaseID = testBaseID;
                     newTopic.Name = txtNewTopicName.Text;
                     newTopic.Description = txtNewTopicDescription.Text;
@@ -424,7 +432,9 @@ namespace ZenneTo
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    db.TestBaseTopics.Detach(newTopic);
                     txtNewTopicName.Focus();
+                    return;
                 }
                 txtNewTopicName.Clear();
                 txtNewTopicDescription.Clear();
@@ -456,8 +466,9 @@ namespace ZenneTo
             }
             else
             {
-                // Filtering by ID 0 rebinds the list to a query result, so it no longer shows the
+                // Filtering by ID 0 rebinds the lists to a query result, so they no longer show the
                 // previously selected topic's questions.
+                listQuestions.DataContext = db.TestQuestions.Where(tq => tq.TestBaseTopicID == 0).ToList();
                 listTopicQuestions.DataContext = db.TestQuestions.Where(tbt => tbt.TestBaseTopicID == 0).ToList();
             }
         }
@@ -511,8 +522,10 @@ namespace ZenneTo
 
         private bool CheckFillQuestion(string q, string a1, string a2, string a3, string a4, string p)
         {
-            // The explanation is not checked and may be left empty. All other fields are required.
-            if (q == string.Empty || a1 == string.Empty || a2 == string.Empty || a3 == string.Empty || a4 == string.Empty || p == string.Empty)
+            // The explanation is not checked and may be left empty. All other fields are required,
+            // and the points must be a number in the current culture.
+            double points;
+            if (q == string.Empty || a1 == string.Empty || a2 == string.Empty || a3 == string.Empty || a4 == string.Empty || p == string.Empty || !double.TryParse(p, out points))
                 return false;
             return true;
         }
