@@ -109,8 +109,8 @@ namespace TALTENOR_student
                 // validation errors.
                 if (!Validation.GetHasError(registrationControl.txtUserName) && !ExistUser(newUser.UserName) && !Validation.GetHasError(registrationControl.txtEmail)) // ověření že zadáno vše správně
                 {
-                    DoRegistration(newUser, newUserInRole);
-                    LoginUser(newUser.UserName);
+                    if (DoRegistration(newUser, newUserInRole))
+                        LoginUser(newUser.UserName);
                 }
                 else
                 {
@@ -310,7 +310,7 @@ namespace TALTENOR_student
                 return false;
             #endregion
         }
-        private void DoRegistration(Users newUser, UsersInRoles newUserInRole)
+        private bool DoRegistration(Users newUser, UsersInRoles newUserInRole)
         {
             #region Saving new user to database
             try
@@ -318,10 +318,12 @@ namespace TALTENOR_student
                 db.Users.AddObject(newUser);
                 db.UsersInRoles.AddObject(newUserInRole);
                 db.SaveChanges();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
             #endregion
         }
@@ -382,6 +384,10 @@ namespace TALTENOR_student
         private void tabAppWizard_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             #region Swich between tabs, operations
+            // SelectionChanged of the lists inside the tabs bubbles up here too; only a change of
+            // tab reloads anything.
+            if (e.OriginalSource != tabAppWizard)
+                return;
             switch (tabAppWizard.SelectedIndex)
             {
                 // The case numbers follow the tab order in the XAML, so reordering the tabs breaks
