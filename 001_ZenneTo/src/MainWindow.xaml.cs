@@ -230,9 +230,9 @@ namespace ZenneTo
             }
         }
 
-        private bool ExistUser(string p)
+        private bool ExistUser(string userName)
         {
-            ObjectResult<Users> user = db.uspGetUser(p);
+            ObjectResult<Users> user = db.uspGetUser(userName);
             // Any row returned for the name counts as an existing user.
             if (user.Count() > 0)
                 return true;

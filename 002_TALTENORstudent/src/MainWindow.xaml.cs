@@ -300,10 +300,10 @@ namespace TALTENOR_student
             // 9), which is 1..9.
             return minValue + (int)(value % (uint)(maxValue - minValue));
         }
-        private bool ExistUser(string p)
+        private bool ExistUser(string userName)
         {
             #region User exist check
-            ObjectResult<Users> existUser = db.uspGetUser(p);
+            ObjectResult<Users> existUser = db.uspGetUser(userName);
             if (existUser.Count() > 0)
                 return true;
             else
@@ -417,12 +417,12 @@ namespace TALTENOR_student
             #region Get count of not finished tests
             // A null TestEnded marks an unfinished attempt. If there are several, the first
             // returned is resumed.
-            var countOfNotFinished = from usID in db.TestAttempts where usID.UserID == logedUser.UserID 
-                                     where usID.TestEnded == null select usID;
-            if (countOfNotFinished.Count() != 0)
+            var notFinishedAttempts = from usID in db.TestAttempts where usID.UserID == logedUser.UserID 
+                                      where usID.TestEnded == null select usID;
+            if (notFinishedAttempts.Count() != 0)
             {
-                var id = countOfNotFinished.First();
-                testAttemptID_session = id.TestAttemptID;
+                var notFinishedAttempt = notFinishedAttempts.First();
+                testAttemptID_session = notFinishedAttempt.TestAttemptID;
                 return true;
             }
             return false;
@@ -555,15 +555,15 @@ namespace TALTENOR_student
             container.Orientation = Orientation.Horizontal;
             container.Margin = new Thickness(10, 10, 10, 0);
 
-            RadioButton cb = new RadioButton();
-            cb.VerticalAlignment = VerticalAlignment.Center;
+            RadioButton rb = new RadioButton();
+            rb.VerticalAlignment = VerticalAlignment.Center;
             // All RadioButtons share one group, which is enough because only one question's
             // answers are shown at a time. The result is a single choice per question.
-            cb.GroupName = "answersGroup";
+            rb.GroupName = "answersGroup";
             // UserAnswer restores the choice saved earlier, so resumed attempts show prior
             // answers.
-            cb.IsChecked = answer.UserAnswer;
-            cb.Tag = answer.TestAttemptQuestionAnswerID;
+            rb.IsChecked = answer.UserAnswer;
+            rb.Tag = answer.TestAttemptQuestionAnswerID;
 
             TextBlock tb = new TextBlock();
             tb.TextWrapping = TextWrapping.WrapWithOverflow;
@@ -574,7 +574,7 @@ namespace TALTENOR_student
             tb.Margin = new Thickness(10, 0, 0, 0);
             tb.Text = answer.AnswerText;
 
-            container.Children.Add(cb);
+            container.Children.Add(rb);
             container.Children.Add(tb);
             stackAnswers.Children.Add(container);
             #endregion
