@@ -1044,8 +1044,7 @@ namespace ZenneTo
 
         private void tabControlTopicDetail_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            int selectedTab = tabControlTopicDetail.SelectedIndex;
-            switch (selectedTab)
+            switch (tabControlTopicDetail.SelectedIndex)
             {
                 // Index 3 is the edit question tab. Opening it loads the selected question into
                 // the edit fields.

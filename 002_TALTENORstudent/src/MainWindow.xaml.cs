@@ -447,10 +447,8 @@ namespace TALTENOR_student
             int SelectedBase = ((TestBases)listBases.SelectedItem).TestBaseID;
             #endregion
             #region Get test templates that user has access, do not access test that are on this station(PC)IP
-            var testList = from te in
-                               (from test in db.uspGetAvailableTests(SelectedBase, logedUser.UserID, Environment.MachineName, GetLocalIP())
-                                orderby test.Name select test)
-                           select te;
+            var testList = from test in db.uspGetAvailableTests(SelectedBase, logedUser.UserID, Environment.MachineName, GetLocalIP())
+                           orderby test.Name select test;
             listTests.DataContext = testList.ToList();
             #endregion
         }
